@@ -553,7 +553,7 @@ void SubscriberConnection::subscribe(const std::string& connectionString)
     stopTime = stop;
     temporal = isTemporal;
     processingInterval = request.ProcessingInterval;
-    cache = selected;
+    std::atomic_store(&cache, selected);
     subscribed = true;
 
     Writer writer;
@@ -751,7 +751,7 @@ API(void, PublisherInstance_PublishMeasurements, (ptr self, const SimpleMeasurem
         if (!connection->subscribed)
             continue;
         bool filterNaN = connection->nan_filtered();
-        P<SignalIndexCache> cache = connection->cache;
+        P<SignalIndexCache> cache = std::atomic_load(&connection->cache);
         Writer writer;
         uint32_t selected = 0;
         for (int i = 0; i < count; i++)
@@ -828,7 +828,7 @@ CONNECTION_GET(GetTrackLatestMeasurements, cbool, c.info.Throttled)
 CONNECTION_GET(GetIsNaNFiltered, cbool, c.nan_filtered())
 CONNECTION_GET(GetIsSubscribed, cbool, c.subscribed)
 CONNECTION_GET(GetSubscriptionInfo, text, net(c.infoText))
-CONNECTION_GET(GetSignalIndexCache, ptr, new P<SignalIndexCache>(c.cache))
+CONNECTION_GET(GetSignalIndexCache, ptr, new P<SignalIndexCache>(std::atomic_load(&c.cache)))
 CONNECTION_GET(GetTotalCommandChannelBytesSent, uint64_t, c.commandBytes)
 CONNECTION_GET(GetTotalDataChannelBytesSent, uint64_t, c.dataBytes)
 CONNECTION_GET(GetTotalMeasurementsSent, uint64_t, c.measurements)
