@@ -121,7 +121,7 @@ namespace sttp.tests
             return publisher;
         }
 
-        static TestSubscriber Connect(TestPublisher publisher, string filterExpression = null, bool requestNaNFilter = false)
+        static TestSubscriber Connect(TestPublisher publisher, string filterExpression = null, bool requestNaNFilter = false, bool async = false)
         {
             var subscriber = new TestSubscriber { RequestNaNFilter = requestNaNFilter };
             CommonPINVOKE.SubscriberInstanceBase_Initialize__SWIG_1(subscriber.Self, "localhost", CommonPINVOKE.PublisherInstance_GetPort(publisher.Self));
@@ -129,7 +129,10 @@ namespace sttp.tests
             CommonPINVOKE.SubscriberInstanceBase_SetRetryInterval(subscriber.Self, 100);
             if (filterExpression != null)
                 CommonPINVOKE.SubscriberInstanceBase_SetFilterExpression(subscriber.Self, filterExpression);
-            CommonPINVOKE.SubscriberInstanceBase_Connect(subscriber.Self);
+            if (async)
+                CommonPINVOKE.SubscriberInstanceBase_ConnectAsync(subscriber.Self);
+            else
+                CommonPINVOKE.SubscriberInstanceBase_Connect(subscriber.Self);
             Wait(() => subscriber.Selected >= 0, "the subscription");
             return subscriber;
         }
@@ -315,7 +318,7 @@ namespace sttp.tests
         public void ConfigurationFramesFollowTheParsedMetadata()
         {
             using TestPublisher publisher = StartPublisher();
-            using TestSubscriber subscriber = Connect(publisher);
+            using TestSubscriber subscriber = Connect(publisher, async: true);
             IntPtr frame = CommonPINVOKE.new_ConfigurationFrame();
             Assert.True(CommonPINVOKE.SubscriberInstanceBase_TryGetConfigurationFrame(subscriber.Self, "SHELBY", H(frame)));
             Assert.Equal(Tags[0], CommonPINVOKE.MeasurementMetadata_PointTag_get(H(CommonPINVOKE.ConfigurationFrame_Frequency_get(H(frame)))));

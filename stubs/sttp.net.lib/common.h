@@ -29,11 +29,11 @@ template<class T> using P = std::shared_ptr<T>;
 // ---- errors: the .NET exception each failure becomes
 enum ErrorKind { Application, Argument, ArgumentNull, ArgumentOutOfRange };
 
-struct NetError
+struct NetError : std::runtime_error
 {
     ErrorKind kind;
-    std::string message;
     std::string param;
+    NetError(ErrorKind kind, const std::string& message, const std::string& param) : std::runtime_error(message), kind(kind), param(param) {}
 };
 
 [[noreturn]] void fail(ErrorKind kind, const std::string& message, const std::string& param = "");

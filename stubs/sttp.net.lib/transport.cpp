@@ -425,9 +425,9 @@ void SubscriberConnection::run()
         {
             handle_command(code, payload);
         }
-        catch (const NetError& e)
+        catch (const std::exception& e)
         {
-            PUBLISHER(ErrorMessage)(parent, e.message.c_str());
+            PUBLISHER(ErrorMessage)(parent, e.what());
         }
     }
     subscribed = false;
@@ -566,6 +566,14 @@ void SubscriberConnection::subscribe(const std::string& connectionString)
         PUBLISHER(TemporalSubscriptionRequested)(parent, handle);
 }
 
+// serving a connection: its own thread reads the subscriber's commands
+static void start_connection(SubscriberConnection& c)
+{
+    std::lock_guard<std::mutex> guard(c.parent->lock);
+    if (!c.thread.joinable() && c.socket >= 0)
+        c.thread = std::thread(&SubscriberConnection::run, &c);
+}
+
 bool Publisher::start(const std::string& address, uint16_t requestedPort, bool useIPv6)
 {
     std::string error;
@@ -646,7 +654,7 @@ void Publisher::accept_loop()
         }
         PUBLISHER(StatusMessage)(this, ("Client connected: " + connection->connectionID).c_str());
         PUBLISHER(ClientConnected)(this, connection->handle);
-        connection->thread = std::thread(&SubscriberConnection::run, connection.get());
+        start_connection(*connection);
     }
 }
 
@@ -836,13 +844,6 @@ CONNECTION_GET(CipherKeysDefined, cbool, ((void)c, false))
 API(ptr, SubscriberConnection_Keys, (ptr self, int cipherIndex), obj<SubscriberConnection>(self); return new ByteBuffer();)
 API(ptr, SubscriberConnection_IVs, (ptr self, int cipherIndex), obj<SubscriberConnection>(self); return new ByteBuffer();)
 
-static void start_connection(SubscriberConnection& c)
-{
-    std::lock_guard<std::mutex> guard(c.parent->lock);
-    if (!c.thread.joinable() && c.socket >= 0)
-        c.thread = std::thread(&SubscriberConnection::run, &c);
-}
-
 API(void, SubscriberConnection_Start__SWIG_0, (ptr self, cbool connectionAccepted), start_connection(obj<SubscriberConnection>(self));)
 API(void, SubscriberConnection_Start__SWIG_1, (ptr self), start_connection(obj<SubscriberConnection>(self));)
 API(void, SubscriberConnection_Stop__SWIG_0, (ptr self, cbool shutdownSocket), obj<SubscriberConnection>(self).stop();)
@@ -927,9 +928,9 @@ static void received_metadata(Subscriber& s, ptr payload)
     {
         s.parse_metadata(obj<ByteBuffer>(payload));
     }
-    catch (const NetError& e)
+    catch (const std::exception& e)
     {
-        SUBSCRIBER(ErrorMessage)(&s, ("Failed to parse metadata: " + e.message).c_str());
+        SUBSCRIBER(ErrorMessage)(&s, (std::string("Failed to parse metadata: ") + e.what()).c_str());
         return;
     }
     SUBSCRIBER(ParsedMetadata)(&s);
@@ -1018,7 +1019,12 @@ bool Subscriber::attempt()
         connector.refused = refused && s < 0;
         if (s >= 0)
         {
-            socket = s;
+            {
+                std::lock_guard<std::mutex> guard(sendLock);
+                socket = s;
+                if (stopping)
+                    shutdown(s, SHUT_RDWR);   // a Disconnect that came during the attempt
+            }
             connected = true;
             uint32_t modes = Utf8 | (payloadCompressed ? CompressPayload : 0) | (metadataCompressed ? CompressMetadata : 0)
                 | (signalIndexCacheCompressed ? CompressSignalIndexCache : 0);
@@ -1049,9 +1055,9 @@ void Subscriber::session()
             {
                 handle_response(code, payload);
             }
-            catch (const NetError& e)
+            catch (const std::exception& e)
             {
-                SUBSCRIBER(ErrorMessage)(this, e.message.c_str());
+                SUBSCRIBER(ErrorMessage)(this, e.what());
             }
         }
         {

@@ -37,7 +37,7 @@ EXPORT void SWIGRegisterStringCallback_Common(StringCallback callback)
 
 void fail(ErrorKind kind, const std::string& message, const std::string& param)
 {
-    throw NetError { kind, message, param };
+    throw NetError(kind, message, param);
 }
 
 void raise_pending()
@@ -49,9 +49,9 @@ void raise_pending()
     catch (const NetError& e)
     {
         if (e.kind == Application)
-            application_callback(e.message.c_str());
+            application_callback(e.what());
         else
-            argument_callbacks[e.kind - 1](e.message.c_str(), e.param.empty() ? nullptr : e.param.c_str());
+            argument_callbacks[e.kind - 1](e.what(), e.param.empty() ? nullptr : e.param.c_str());
     }
     catch (const std::exception& e)
     {
