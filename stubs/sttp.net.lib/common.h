@@ -75,7 +75,6 @@ std::string decimal_text(const decimal_t& value);
 decimal_t parse_decimal(const std::string& value);
 std::string time_text(int64_t ticks);           // ISO 8601: 2024-01-02T03:04:05.1234567
 bool parse_time(const std::string& value, int64_t& ticks);
-int64_t now_ticks();
 std::string upper(std::string value);
 std::string trim(const std::string& value);
 

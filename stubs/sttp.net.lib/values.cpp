@@ -3,7 +3,6 @@
 #include "common.h"
 
 #include <algorithm>
-#include <chrono>
 #include <random>
 
 // ---- the callbacks .NET registers
@@ -259,11 +258,6 @@ bool parse_time(const std::string& value, int64_t& ticks)
         ticks += std::stoll((fraction + "0000000").substr(0, 7));
     }
     return true;
-}
-
-int64_t now_ticks()
-{
-    return UnixEpochTicks + std::chrono::duration_cast<std::chrono::nanoseconds>(std::chrono::system_clock::now().time_since_epoch()).count() / 100;
 }
 
 API(ptr, FromTicks, (int64_t ticks), return new datetime_t { ticks };)
