@@ -390,6 +390,7 @@ struct Publisher
     void stop();
     void accept_loop();
     std::vector<P<SubscriberConnection>> active() { std::lock_guard<std::mutex> guard(lock); return connections; }
+    P<DataSet> current_metadata() { std::lock_guard<std::mutex> guard(lock); return metadata; }
 };
 
 #define PUBLISHER(Name) CSharp_sttp_PublisherInstance_##Name
@@ -459,11 +460,7 @@ void SubscriberConnection::handle_command(uint8_t code, const std::string& paylo
             respond(Failed, code, "Metadata refresh is not allowed by the publisher");
             return;
         }
-        P<DataSet> metadata;
-        {
-            std::lock_guard<std::mutex> guard(parent->lock);
-            metadata = parent->metadata;
-        }
+        P<DataSet> metadata = parent->current_metadata();
         // each metadata filter keeps of its table only the rows it selects
         DataSet filtered = *metadata;
         std::string filters = reader.text(), statement, error;
@@ -524,11 +521,7 @@ void SubscriberConnection::subscribe(const std::string& connectionString)
         return;
     }
 
-    P<DataSet> metadata;
-    {
-        std::lock_guard<std::mutex> guard(parent->lock);
-        metadata = parent->metadata;
-    }
+    P<DataSet> metadata = parent->current_metadata();
     P<DataTable> table;
     std::vector<P<DataRow>> rows;
     std::string error;
@@ -731,16 +724,12 @@ API(void, PublisherInstance_DefineMetadata__SWIG_1, (ptr self, ptr devices, ptr 
         obj<PhasorMetadataCollection>(phasors), 0));)
 API(void, PublisherInstance_DefineMetadata__SWIG_2, (ptr self, ptr metadata), define_metadata(obj<Publisher>(self), shared<DataSet>(metadata));)
 
-API(ptr, PublisherInstance_GetMetadata, (ptr self), Publisher& p = obj<Publisher>(self); std::lock_guard<std::mutex> guard(p.lock); return new P<DataSet>(p.metadata);)
-API(ptr, PublisherInstance_GetFilteringMetadata, (ptr self), Publisher& p = obj<Publisher>(self); std::lock_guard<std::mutex> guard(p.lock); return new P<DataSet>(p.metadata);)
+API(ptr, PublisherInstance_GetMetadata, (ptr self), return new P<DataSet>(obj<Publisher>(self).current_metadata());)
+API(ptr, PublisherInstance_GetFilteringMetadata, (ptr self), return new P<DataSet>(obj<Publisher>(self).current_metadata());)
 
 API(ptr, PublisherInstance_FilterMetadata, (ptr self, const char* expression),
     Publisher& publisher = obj<Publisher>(self);
-    P<DataSet> metadata;
-    {
-        std::lock_guard<std::mutex> guard(publisher.lock);
-        metadata = publisher.metadata;
-    }
+    P<DataSet> metadata = publisher.current_metadata();
     P<DataTable> table;
     std::vector<P<DataRow>> rows;
     std::string error;
