@@ -26,10 +26,11 @@ namespace sttp.tests
     {
         public readonly ConcurrentQueue<string> Errors = new ConcurrentQueue<string>(), Statuses = new ConcurrentQueue<string>();
         public readonly ConcurrentQueue<(Guid SignalID, double Value, long Timestamp)> Received = new ConcurrentQueue<(Guid, double, long)>();
-        public volatile bool Established, Terminated, HistoricalReadDone, RequestNaNFilter;
+        public volatile bool Established, Terminated, HistoricalReadDone;
         public volatile int Parsed, Selected = -1;
         public long DataStart;
         public IntPtr Connector;
+        public Action<HandleRef> Subscription;   // sets the SubscriptionInfo the subscriber sends
 
         public HandleRef Self => getCPtr(this);
         public override void ErrorMessage(string message) => Errors.Enqueue(message);
@@ -50,7 +51,7 @@ namespace sttp.tests
         public override IntPtr CreateSubscriptionInfo()
         {
             IntPtr info = base.CreateSubscriptionInfo();
-            CommonPINVOKE.SubscriptionInfo_RequestNaNValueFilter_set(H(info), RequestNaNFilter);
+            Subscription?.Invoke(H(info));
             return info;
         }
 
@@ -121,9 +122,10 @@ namespace sttp.tests
             return publisher;
         }
 
-        static TestSubscriber Connect(TestPublisher publisher, string filterExpression = null, bool requestNaNFilter = false, bool async = false)
+        static TestSubscriber Connect(TestPublisher publisher, string filterExpression = null, Action<HandleRef> subscription = null, bool async = false,
+            bool waitForSubscription = true)
         {
-            var subscriber = new TestSubscriber { RequestNaNFilter = requestNaNFilter };
+            var subscriber = new TestSubscriber { Subscription = subscription };
             CommonPINVOKE.SubscriberInstanceBase_Initialize__SWIG_1(subscriber.Self, "localhost", CommonPINVOKE.PublisherInstance_GetPort(publisher.Self));
             CommonPINVOKE.SubscriberInstanceBase_SetMaxRetries(subscriber.Self, 0);
             CommonPINVOKE.SubscriberInstanceBase_SetRetryInterval(subscriber.Self, 100);
@@ -133,7 +135,8 @@ namespace sttp.tests
                 CommonPINVOKE.SubscriberInstanceBase_ConnectAsync(subscriber.Self);
             else
                 CommonPINVOKE.SubscriberInstanceBase_Connect(subscriber.Self);
-            Wait(() => subscriber.Selected >= 0, "the subscription");
+            if (waitForSubscription)
+                Wait(() => subscriber.Selected >= 0, "the subscription");
             return subscriber;
         }
 
@@ -219,6 +222,43 @@ namespace sttp.tests
         }
 
         [Fact]
+        public void MalformedFilterLeavesNeitherSideSubscribed()
+        {
+            using TestPublisher publisher = StartPublisher();
+            using TestSubscriber subscriber = Connect(publisher, "FILTER MeasurementDetail WHERE", waitForSubscription: false);
+            Wait(() => subscriber.Errors.Any(message => message.Contains("malformed")), "the failed subscription");
+            CommonPINVOKE.SubscriberInstanceBase_SetHistoricalReplayInterval(subscriber.Self, 10);   // handled after the subscribe
+            Wait(() => publisher.IntervalChanged, "ProcessingIntervalChangeRequested");
+            IntPtr connection = publisher.Connected.Single();
+            Assert.False(CommonPINVOKE.SubscriberConnection_GetIsSubscribed(H(connection)));
+            Assert.True(CommonPINVOKE.SubscriberConnection_SendResponse__SWIG_1(H(connection), 0x80, 0xD0, "later"));
+            Wait(() => subscriber.Statuses.Any(message => message.Contains("later")), "a later response");
+            Assert.False(CommonPINVOKE.SubscriberInstanceBase_IsSubscribed(subscriber.Self));
+            Assert.Equal(-1, subscriber.Selected);
+            Assert.DoesNotContain(subscriber.Statuses, message => message.Contains("subscribed"));
+        }
+
+        [Fact]
+        public void SubscriptionSettingsShapeWhatIsSent()
+        {
+            using TestPublisher publisher = StartPublisher();
+            using TestSubscriber milliseconds = Connect(publisher, subscription: info => CommonPINVOKE.SubscriptionInfo_UseMillisecondResolution_set(info, true));
+            using TestSubscriber throttled = Connect(publisher, subscription: info =>
+            {
+                CommonPINVOKE.SubscriptionInfo_Throttled_set(info, true);
+                CommonPINVOKE.SubscriptionInfo_PublishInterval_set(info, 0.2);
+            });
+            Publish(publisher, (2, 1.0), (2, 2.0), (2, 3.0));
+            Wait(() => milliseconds.Received.Count == 3, "the measurements");
+            Assert.Equal(Time - Time % 10000, milliseconds.Received.First().Timestamp);
+            Publish(publisher, (2, 4.0));   // within the interval: held
+            System.Threading.Thread.Sleep(300);
+            Publish(publisher, (0, 60.0));   // after it: the held value goes out too
+            Wait(() => throttled.Received.Count >= 3, "the held value");
+            Assert.Equal(new[] { 3.0, 4.0 }, throttled.Received.Where(m => m.SignalID == Ids[2]).Select(m => m.Value));
+        }
+
+        [Fact]
         public void ConnectWithNothingListeningIsRefused()
         {
             ushort port;
@@ -236,6 +276,13 @@ namespace sttp.tests
             Assert.False(CommonPINVOKE.SubscriberInstanceBase_IsConnected(subscriber.Self));
             Assert.True(CommonPINVOKE.SubscriberConnector_GetConnectionRefused(H(subscriber.Connector)));
             Assert.False(subscriber.Established);
+
+            CommonPINVOKE.SubscriberInstanceBase_SetMaxRetries(subscriber.Self, -1);
+            CommonPINVOKE.SubscriberInstanceBase_ConnectAsync(subscriber.Self);
+            var connect = new System.Threading.Thread(() => CommonPINVOKE.SubscriberInstanceBase_Connect(subscriber.Self)) { IsBackground = true };
+            connect.Start();
+            Assert.True(connect.Join(5000), "Connect while retrying returns at once");
+            CommonPINVOKE.SubscriberInstanceBase_Disconnect(subscriber.Self);
         }
 
         [Fact]
@@ -263,6 +310,12 @@ namespace sttp.tests
             Wait(() => subscriber.HistoricalReadDone, "HistoricalReadComplete");
             Assert.True(publisher.Canceled);
             Assert.False(CommonPINVOKE.SubscriberConnection_GetIsTemporalSubscription(H(connection)));
+
+            publisher.Canceled = false;
+            CommonPINVOKE.SubscriberInstanceBase_EstablishHistoricalRead(subscriber.Self, "2024-01-01 12:00:00", "");
+            Wait(() => CommonPINVOKE.SubscriberConnection_GetIsTemporalSubscription(H(connection)), "the second historical read");
+            CommonPINVOKE.SubscriberInstanceBase_Disconnect(subscriber.Self);
+            Wait(() => publisher.Canceled, "TemporalSubscriptionCanceled at the disconnection");
             CommonPINVOKE.delete_SubscriberConnectionCollection(H(connections));
         }
 
@@ -290,6 +343,9 @@ namespace sttp.tests
             Assert.True(CommonPINVOKE.SubscriberConnection_GetIsSubscribed(H(connection)));
             Assert.True(CommonPINVOKE.SubscriberConnection_GetIncludeTime(H(connection)));
             Assert.False(CommonPINVOKE.SubscriberConnection_GetIsTemporalSubscription(H(connection)));
+            IntPtr stop = CommonPINVOKE.SubscriberConnection_GetStopTimeConstraint(H(connection));
+            Assert.Equal(DateTime.MaxValue.Ticks, CommonPINVOKE.ToTicks(H(stop)));
+            CommonPINVOKE.delete_datetime_t(H(stop));
             Assert.False(CommonPINVOKE.SubscriberConnection_CipherKeysDefined(H(connection)));
             Assert.Contains("SignalType <> 'STAT'", CommonPINVOKE.SubscriberConnection_GetSubscriptionInfo(H(connection)));
             IntPtr cache = CommonPINVOKE.SubscriberConnection_GetSignalIndexCache(H(connection));
@@ -358,7 +414,7 @@ namespace sttp.tests
         public void NaNValuesAreLeftOutWhereRequestedOrForced()
         {
             using TestPublisher publisher = StartPublisher();
-            using TestSubscriber requesting = Connect(publisher, requestNaNFilter: true), other = Connect(publisher);
+            using TestSubscriber requesting = Connect(publisher, subscription: info => CommonPINVOKE.SubscriptionInfo_RequestNaNValueFilter_set(info, true)), other = Connect(publisher);
             Publish(publisher, (0, double.NaN), (1, 1.5));
             Wait(() => requesting.Received.Count == 1 && other.Received.Count == 2, "the measurements");
             Assert.Equal(1.5, requesting.Received.Single().Value);

@@ -353,6 +353,9 @@ struct SubscriberConnection
     std::string infoText;
     P<SignalIndexCache> cache = std::make_shared<SignalIndexCache>();
     std::atomic<uint64_t> commandBytes { 0 }, dataBytes { 0 }, measurements { 0 };
+    std::mutex throttleLock;
+    std::map<guid_t, SimpleMeasurement> held;   // a throttled subscription's latest values, until the interval has passed
+    std::chrono::steady_clock::time_point nextPublish;
 
     bool send(uint8_t code, const std::string& payload);
     bool respond(uint8_t code, uint8_t command, const std::string& message) { return send(code, std::string(1, (char)command) + message); }
@@ -432,6 +435,8 @@ void SubscriberConnection::run()
         }
     }
     subscribed = false;
+    if (temporal.exchange(false))
+        PUBLISHER(TemporalSubscriptionCanceled)(parent, handle);
     {
         std::lock_guard<std::mutex> guard(parent->lock);
         auto& list = parent->connections;
@@ -509,7 +514,7 @@ void SubscriberConnection::subscribe(const std::string& connectionString)
     request.ProcessingInterval = std::stoi(setting(settings, "processingInterval", "-1"));
 
     bool isTemporal = !request.StartTime.empty();
-    int64_t start = 0, stop = INT64_MAX;
+    int64_t start = 0, stop = 3155378975999999999;   // DateTime.MaxValue.Ticks
     if (isTemporal && !parent->supportsTemporalSubscriptions)
     {
         respond(Failed, Subscribe, "Publisher does not support temporal subscriptions");
@@ -530,6 +535,7 @@ void SubscriberConnection::subscribe(const std::string& connectionString)
     {
         PUBLISHER(ErrorMessage)(parent, error.c_str());
         respond(Failed, Subscribe, error);
+        return;
     }
     for (const P<DataRow>& row : rows)
     {
@@ -544,7 +550,8 @@ void SubscriberConnection::subscribe(const std::string& connectionString)
     infoText = connectionString;
     startTime = start;
     stopTime = stop;
-    temporal = isTemporal;
+    if (temporal.exchange(isTemporal) && !isTemporal)
+        PUBLISHER(TemporalSubscriptionCanceled)(parent, handle);
     processingInterval = request.ProcessingInterval;
     std::atomic_store(&cache, selected);
     subscribed = true;
@@ -749,15 +756,35 @@ API(void, PublisherInstance_PublishMeasurements, (ptr self, const SimpleMeasurem
             continue;
         bool filterNaN = connection->nan_filtered();
         P<SignalIndexCache> cache = std::atomic_load(&connection->cache);
-        Writer writer;
-        uint32_t selected = 0;
+        const SubscriptionInfo& info = connection->info;
+        std::vector<SimpleMeasurement> sent;
         for (int i = 0; i < count; i++)
         {
             const SimpleMeasurement& m = measurements[i];
-            if (!cache->indexes.count(m.SignalID) || (filterNaN && std::isnan(m.Value)))
-                continue;
-            writer.put(m.SignalID).put(m.Value).put(m.Timestamp).put(m.Flags);
-            selected++;
+            if (cache->indexes.count(m.SignalID) && !(filterNaN && std::isnan(m.Value)))
+                sent.push_back(m);
+        }
+        if (info.Throttled)
+        {
+            std::lock_guard<std::mutex> guard(connection->throttleLock);
+            for (const SimpleMeasurement& m : sent)
+                connection->held[m.SignalID] = m;
+            sent.clear();
+            auto now = std::chrono::steady_clock::now();
+            if (now >= connection->nextPublish)
+            {
+                for (auto& latest : connection->held)
+                    sent.push_back(latest.second);
+                connection->held.clear();
+                connection->nextPublish = now + std::chrono::duration_cast<std::chrono::steady_clock::duration>(std::chrono::duration<double>(info.PublishInterval));
+            }
+        }
+        Writer writer;
+        uint32_t selected = sent.size();
+        for (const SimpleMeasurement& m : sent)
+        {
+            int64_t time = !info.IncludeTime ? 0 : info.UseMillisecondResolution ? m.Timestamp - m.Timestamp % 10000 : m.Timestamp;
+            writer.put(m.SignalID).put(m.Value).put(time).put(m.Flags);
         }
         if (selected && connection->send(DataPacket, Writer().put(selected).data + writer.data))
         {
@@ -867,7 +894,7 @@ struct Subscriber
     int processingInterval = -1;
     SubscriberConnector connector;
     std::atomic<int> socket { -1 };
-    std::atomic<bool> connected { false }, subscribed { false }, stopping { false }, dataStarted { false };
+    std::atomic<bool> connected { false }, subscribed { false }, stopping { false }, dataStarted { false }, attempting { false };
     std::mutex sendLock, waitLock, metadataLock;
     std::condition_variable wake;
     std::thread worker;
@@ -985,7 +1012,7 @@ bool Subscriber::attempt()
             wake.wait_for(guard, std::chrono::milliseconds(connector.retryInterval), [this] { return (bool)stopping; });
         }
         if (stopping)
-            return false;
+            break;
         addrinfo hints {}, *addresses = nullptr;
         hints.ai_socktype = SOCK_STREAM;
         int status = getaddrinfo(connector.hostname.c_str(), std::to_string(connector.port).c_str(), &hints, &addresses);
@@ -1015,6 +1042,7 @@ bool Subscriber::attempt()
                     shutdown(s, SHUT_RDWR);   // a Disconnect that came during the attempt
             }
             connected = true;
+            attempting = false;
             uint32_t modes = Utf8 | (payloadCompressed ? CompressPayload : 0) | (metadataCompressed ? CompressMetadata : 0)
                 | (signalIndexCacheCompressed ? CompressSignalIndexCache : 0);
             send(Connect, Writer().put(modes).put(subscriberID).data);
@@ -1028,11 +1056,13 @@ bool Subscriber::attempt()
         }
         SUBSCRIBER(ErrorMessage)(this, ("Failed to connect to " + connector.hostname + ":" + std::to_string(connector.port) + ": " + error).c_str());
     }
+    attempting = false;
     return false;
 }
 
 void Subscriber::session()
 {
+    bool retry;
     do
     {
         uint8_t code;
@@ -1053,10 +1083,12 @@ void Subscriber::session()
             std::lock_guard<std::mutex> guard(sendLock);
             close(socket.exchange(-1));
         }
+        retry = !stopping && connector.autoReconnect;
+        attempting = retry;   // a Connect meanwhile leaves the retries to this thread
         connected = false;
         subscribed = false;
         SUBSCRIBER(ConnectionTerminated)(this);
-    } while (!stopping && connector.autoReconnect && attempt());
+    } while (retry && attempt());
 }
 
 void Subscriber::handle_response(uint8_t code, const std::string& payload)
@@ -1166,7 +1198,7 @@ void Subscriber::parse_metadata(const ByteBuffer& xml)
 
 void Subscriber::connect(bool async)
 {
-    if (connected)
+    if (connected || attempting.exchange(true))
         return;
     join(worker);
     stopping = false;
