@@ -546,6 +546,11 @@ void SubscriberConnection::subscribe(const std::string& connectionString)
             selected->add(selected->entries.size(), measurement->SignalID, measurement->ID.substr(0, colon == std::string::npos ? 0 : colon), id);
     }
 
+    {
+        std::lock_guard<std::mutex> guard(throttleLock);
+        held.clear();   // values held for the previous subscription are not this one's
+        nextPublish = {};
+    }
     info = request;
     infoText = connectionString;
     startTime = start;
