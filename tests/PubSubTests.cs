@@ -243,6 +243,7 @@ namespace sttp.tests
         {
             using TestPublisher publisher = StartPublisher();
             using TestSubscriber milliseconds = Connect(publisher, subscription: info => CommonPINVOKE.SubscriptionInfo_UseMillisecondResolution_set(info, true));
+            using TestSubscriber timeless = Connect(publisher, subscription: info => CommonPINVOKE.SubscriptionInfo_IncludeTime_set(info, false));
             using TestSubscriber throttled = Connect(publisher, subscription: info =>
             {
                 CommonPINVOKE.SubscriptionInfo_Throttled_set(info, true);
@@ -251,6 +252,8 @@ namespace sttp.tests
             Publish(publisher, (2, 1.0), (2, 2.0), (2, 3.0));
             Wait(() => milliseconds.Received.Count == 3, "the measurements");
             Assert.Equal(Time - Time % 10000, milliseconds.Received.First().Timestamp);
+            Wait(() => timeless.Received.Count == 3, "the measurements without their time");
+            Assert.Equal(0, timeless.Received.First().Timestamp);
             Publish(publisher, (2, 4.0));   // within the interval: held
             System.Threading.Thread.Sleep(300);
             Publish(publisher, (0, 60.0));   // after it: the held value goes out too
