@@ -31,6 +31,7 @@ namespace sttp.tests
         public long DataStart;
         public IntPtr Connector;
         public Action<HandleRef> Subscription;   // sets the SubscriptionInfo the subscriber sends
+        public System.Threading.ManualResetEventSlim Gate;   // while set and not signaled, the subscriber stops reading
 
         public HandleRef Self => getCPtr(this);
         public override void ErrorMessage(string message) => Errors.Enqueue(message);
@@ -57,6 +58,7 @@ namespace sttp.tests
 
         public override void ReceivedNewMeasurements(IntPtr measurements, int length)
         {
+            Gate?.Wait();
             for (int i = 0; i < length; i++)
             {
                 HandleRef measurement = H(measurements + i * SimpleMeasurementSize);
@@ -219,6 +221,25 @@ namespace sttp.tests
             Assert.Equal(0u, CommonPINVOKE.MeasurementMetadataCollection_size(H(selected)));
             Assert.Contains(publisher.Errors, message => message.Contains("malformed"));
             CommonPINVOKE.delete_MeasurementMetadataCollection(H(selected));
+
+            // a list of point tags over metadata with a row added before its table's columns
+            IntPtr metadata = CommonPINVOKE.new_DataSet(), table = CommonPINVOKE.DataSet_CreateTable(H(metadata), "MeasurementDetail");
+            IntPtr row = CommonPINVOKE.DataTable_CreateRow(H(table));
+            CommonPINVOKE.DataTable_AddRow(H(table), H(row));
+            foreach (string name in new[] { "PointTag", "SignalID" })
+            {
+                IntPtr column = CommonPINVOKE.DataTable_CreateColumn__SWIG_1(H(table), name, 0);
+                CommonPINVOKE.DataTable_AddColumn(H(table), H(column));
+                CommonPINVOKE.delete_DataColumn(H(column));
+            }
+            CommonPINVOKE.DataSet_AddOrUpdateTable(H(metadata), H(table));
+            CommonPINVOKE.PublisherInstance_DefineMetadata__SWIG_2(publisher.Self, H(metadata));
+            selected = CommonPINVOKE.PublisherInstance_FilterMetadata(publisher.Self, Tags[2]);
+            Assert.Equal(0u, CommonPINVOKE.MeasurementMetadataCollection_size(H(selected)));
+            CommonPINVOKE.delete_MeasurementMetadataCollection(H(selected));
+            CommonPINVOKE.delete_DataRow(H(row));
+            CommonPINVOKE.delete_DataTable(H(table));
+            CommonPINVOKE.delete_DataSet(H(metadata));
         }
 
         [Fact]
@@ -371,6 +392,28 @@ namespace sttp.tests
             Wait(() => subscriber.Terminated && publisher.Disconnected.Count == 1, "the disconnection");
             Wait(() => publisher.Connected.Count == 2, "the reconnection");
             CommonPINVOKE.delete_SubscriberConnectionCollection(H(connections));
+        }
+
+        [Fact]
+        public void DisconnectingAStalledSubscriberDoesNotWaitForIt()
+        {
+            using TestPublisher publisher = StartPublisher();
+            using var gate = new System.Threading.ManualResetEventSlim();
+            using TestSubscriber subscriber = Connect(publisher);
+            subscriber.Gate = gate;
+            IntPtr connection = publisher.Connected.Single();
+            var batch = Enumerable.Repeat((2, 1.0), 25000).ToArray();
+            var publishing = System.Threading.Tasks.Task.Run(() =>
+            {
+                while (CommonPINVOKE.SubscriberConnection_GetIsSubscribed(H(connection)))
+                    Publish(publisher, batch);   // until the subscriber's buffers are full and the send waits
+            });
+            System.Threading.Thread.Sleep(1000);
+            var disconnect = System.Threading.Tasks.Task.Run(() => CommonPINVOKE.PublisherInstance_DisconnectSubscriber__SWIG_0(publisher.Self, H(connection)));
+            bool returned = disconnect.Wait(5000);
+            gate.Set();
+            Assert.True(returned, "DisconnectSubscriber returns while the subscriber reads nothing");
+            Assert.True(publishing.Wait(15000));
         }
 
         [Fact]

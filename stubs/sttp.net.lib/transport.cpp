@@ -278,8 +278,8 @@ static bool filter_rows(const DataSet& set, const std::string& expression, P<Dat
         std::string token = upper(trim(item));
         if (!token.empty())
             for (const P<DataRow>& row : table->rows)
-                if ((signalID >= 0 && row->values[signalID].index() && upper(value_text(row->values[signalID])) == token)
-                    || (pointTag >= 0 && row->values[pointTag].index() && upper(value_text(row->values[pointTag])) == token))
+                if ((signalID >= 0 && signalID < (int)row->values.size() && row->values[signalID].index() && upper(value_text(row->values[signalID])) == token)
+                    || (pointTag >= 0 && pointTag < (int)row->values.size() && row->values[pointTag].index() && upper(value_text(row->values[pointTag])) == token))
                     rows.push_back(row);
     }
     return true;
@@ -342,7 +342,7 @@ struct SubscriberConnection
     P<SubscriberConnection>* handle;   // what callbacks hand to .NET: kept by the publisher while it lives
     std::atomic<int> socket { -1 };
     std::thread thread;
-    std::mutex sendLock;
+    std::mutex sendLock, socketLock;   // socketLock guards the socket's shutdown and close, so a send that waits does not hold up a stop
     guid_t subscriberID {}, instanceID = new_guid();
     std::string connectionID, hostName, ipAddress;
     uint32_t modes = 0;
@@ -363,7 +363,7 @@ struct SubscriberConnection
     void run();
     void handle_command(uint8_t code, const std::string& payload);
     void subscribe(const std::string& connectionString);
-    void stop() { std::lock_guard<std::mutex> guard(sendLock); if (socket >= 0) shutdown(socket, SHUT_RDWR); }
+    void stop() { std::lock_guard<std::mutex> guard(socketLock); if (socket >= 0) shutdown(socket, SHUT_RDWR); }
 };
 
 SHARED(SubscriberConnection)
@@ -443,7 +443,7 @@ void SubscriberConnection::run()
         list.erase(std::remove(list.begin(), list.end(), *handle), list.end());
     }
     {
-        std::lock_guard<std::mutex> guard(sendLock);
+        std::lock_guard<std::mutex> guard(sendLock), socketGuard(socketLock);
         close(socket.exchange(-1));
     }
     PUBLISHER(StatusMessage)(parent, ("Client disconnected: " + connectionID).c_str());
