@@ -31,7 +31,7 @@ namespace sttp.tests
         public long DataStart;
         public IntPtr Connector;
         public Action<HandleRef> Subscription;   // sets the SubscriptionInfo the subscriber sends
-        public System.Threading.ManualResetEventSlim Gate;   // while set and not signaled, the subscriber stops reading
+        public System.Threading.ManualResetEventSlim Gate;   // when given and not yet signaled, the subscriber stops reading at its next measurements
 
         public HandleRef Self => getCPtr(this);
         public override void ErrorMessage(string message) => Errors.Enqueue(message);
