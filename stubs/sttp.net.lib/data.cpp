@@ -402,7 +402,7 @@ API(ptr, new_DataColumn__SWIG_0, (ptr parent, const char* name, int type, const 
     return new P<DataColumn>(create_column(shared<DataTable>(parent), str(name), type, str(expression)));)
 API(ptr, new_DataColumn__SWIG_1, (ptr parent, const char* name, int type), return new P<DataColumn>(create_column(shared<DataTable>(parent), str(name), type));)
 API(void, delete_DataColumn, (ptr self), delete (P<DataColumn>*)self;)
-API(ptr, DataColumn__Parent, (ptr self), P<DataTable> parent = obj<DataColumn>(self).parent.lock(); return handle(parent);)
+API(ptr, DataColumn__Parent, (ptr self), return handle(obj<DataColumn>(self).parent.lock());)
 API(text, DataColumn__Name, (ptr self), return net(obj<DataColumn>(self).name);)
 API(int, DataColumn__Type, (ptr self), return obj<DataColumn>(self).type;)
 API(text, DataColumn__Expression, (ptr self), return net(obj<DataColumn>(self).expression);)

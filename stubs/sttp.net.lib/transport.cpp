@@ -408,8 +408,7 @@ EXPORT void PUBLISHER(TemporalSubscriptionCanceled)(ptr self, ptr connection);
 bool SubscriberConnection::send(uint8_t code, const std::string& payload)
 {
     size_t sent = send_frame(socket, sendLock, code, payload);
-    std::atomic<uint64_t>& total = code == DataPacket ? dataBytes : commandBytes;
-    total += sent;
+    (code == DataPacket ? dataBytes : commandBytes) += sent;
     (code == DataPacket ? parent->dataBytes : parent->commandBytes) += sent;
     return sent > 0;
 }
@@ -1382,7 +1381,7 @@ API(cbool, SubscriberInstanceBase_TryGetMeasurementMetdata, (ptr self, ptr signa
 
 API(cbool, SubscriberInstanceBase_TryGetConfigurationFrame, (ptr self, const char* acronym, ptr frame),
     Subscriber& s = obj<Subscriber>(self);
-    P<DeviceMetadata> device = std::make_shared<DeviceMetadata>();
+    P<DeviceMetadata> device;
     if (!try_get<DeviceMetadataMap, std::string, DeviceMetadata>(s, s.devices, str(acronym), &device))
         return false;
     shared<ConfigurationFrame>(frame) = configuration_frame(*device);
